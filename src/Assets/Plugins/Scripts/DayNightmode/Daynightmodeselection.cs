@@ -30,9 +30,11 @@ public class Daynightmodeselection : MonoBehaviour {
     
     public void Daymodeselected()
     {
+        Menupage.Nightmode = false;
     }
     public void Nightmodeselected()
     {
+        Menupage.Nightmode = true;
     }
     public void Onewayclicked(bool status)
     {

@@ -1,0 +1,41 @@
+// Builds the menu scene as the Unity editor would and plays the clicks given on the command line.
+using System;
+using UnityEngine;
+
+public static class Scene {
+	static T Page<T>() where T : MonoBehaviour, new() {
+		var page = new GameObject(typeof(T).Name).AddComponent<T>();
+		typeof(T).GetField("Setanim").SetValue(page, page.gameObject.AddComponent<Animator>());
+		return page;
+	}
+
+	public static void Build() {
+		Page<Menupage>().Fadeobj = new GameObject("Fadeobj");
+		Page<Upgradepage>();
+		Page<Missionselectionpage>();
+		Page<Modeselectionpage>();
+		var popup = Page<Daynightmodeselection>();
+		foreach (var name in new[] { "Daymodeoneway", "Daymodetwoway", "Nightmodeoneway", "Nightmodetwoway" }) {
+			var button = new GameObject(name, popup.gameObject);
+			button.AddComponent<Buttonanim>();
+			button.SetActive(false);
+			typeof(Daynightmodeselection).GetField(name).SetValue(popup, button);
+		}
+		new GameObject("PingPong").AddComponent<PingPong>();
+	}
+
+	public static void Click(string click) {
+		var parts = click.Split('.', ':');
+		var page = Type.GetType(parts[0]).GetField("Obj").GetValue(null);
+		page.GetType().GetMethod(parts[1]).Invoke(page, parts.Length > 2 ? new object[] { bool.Parse(parts[2]) } : null);
+	}
+
+	public static void Main(string[] args) {
+		Build();
+		foreach (var click in args) {
+			Console.WriteLine("Click " + click);
+			Click(click);
+			Console.WriteLine($"Nightmode {Menupage.Nightmode}, Checkistwoway {Menupage.Checkistwoway}, IsMultiplayer {Menupage.IsMultiplayer}");
+		}
+	}
+}
