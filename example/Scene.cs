@@ -1,4 +1,4 @@
-// Builds the menu scene as the Unity editor would and plays the clicks given on the command line.
+// Does the Unity editor's part: builds the scene, plays clicks.
 using System;
 using UnityEngine;
 
@@ -19,7 +19,7 @@ public static class Scene {
 			var button = new GameObject(name, popup.gameObject);
 			button.AddComponent<Buttonanim>();
 			button.SetActive(false);
-			typeof(Daynightmodeselection).GetField(name).SetValue(popup, button);
+			popup.GetType().GetField(name).SetValue(popup, button);
 		}
 		new GameObject("PingPong").AddComponent<PingPong>();
 	}
@@ -27,7 +27,7 @@ public static class Scene {
 	public static void Click(string click) {
 		var parts = click.Split('.', ':');
 		var page = Type.GetType(parts[0]).GetField("Obj").GetValue(null);
-		page.GetType().GetMethod(parts[1]).Invoke(page, parts.Length > 2 ? new object[] { bool.Parse(parts[2]) } : null);
+		page.GetType().GetMethod(parts[1]).Invoke(page, parts.Length > 2 ? [bool.Parse(parts[2])] : null);
 	}
 
 	public static void Main(string[] args) {
