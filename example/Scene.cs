@@ -3,9 +3,9 @@ using System;
 using UnityEngine;
 
 public static class Scene {
-	static T Page<T>() where T : MonoBehaviour, new() {
-		var page = new GameObject(typeof(T).Name).AddComponent<T>();
-		typeof(T).GetField("Setanim").SetValue(page, page.gameObject.AddComponent<Animator>());
+	static dynamic Page<T>() where T : MonoBehaviour, new() {
+		dynamic page = new GameObject(typeof(T).Name).AddComponent<T>();
+		page.Setanim = page.gameObject.AddComponent<Animator>();
 		return page;
 	}
 

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: prints what shows, hides and animates.
+// Stand-in for the Unity engine: prints instead of drawing.
 using System;
 using System.Collections.Generic;
 using System.Reflection;

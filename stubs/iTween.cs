@@ -1,4 +1,4 @@
-// Stand-in for the iTween plug-in: prints the tweens asked for, plays none.
+// Stand-in for the iTween plug-in: prints tweens, plays none.
 using System;
 using System.Collections;
 using UnityEngine;
@@ -7,7 +7,7 @@ public class iTween {
 	public enum EaseType { }
 	public enum LoopType { pingPong }
 	public static Hashtable Hash(params object[] args) {
-		var hash = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		var hash = new Hashtable();
 		for (int i = 0; i < args.Length; i += 2) hash[args[i]] = args[i + 1];
 		return hash;
 	}
