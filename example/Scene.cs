@@ -1,6 +1,7 @@
 // Does the Unity editor's part: builds the scene, plays clicks.
 using System;
 using UnityEngine;
+using static Menupage;
 
 public static class Scene {
 	static dynamic Page<T>() where T : MonoBehaviour, new() {
@@ -35,7 +36,7 @@ public static class Scene {
 		foreach (var click in args) {
 			Console.WriteLine("Click " + click);
 			Click(click);
-			Console.WriteLine($"Nightmode {Menupage.Nightmode}, Checkistwoway {Menupage.Checkistwoway}, IsMultiplayer {Menupage.IsMultiplayer}");
+			Console.WriteLine($"Nightmode {Nightmode}, Checkistwoway {Checkistwoway}, IsMultiplayer {IsMultiplayer}");
 		}
 	}
 }

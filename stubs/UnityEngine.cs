@@ -57,7 +57,7 @@ public struct Vector3 {
 }
 
 public class Animator : MonoBehaviour {
-	public void SetTrigger(string name) => Console.WriteLine(gameObject.name + " " + name);
+	public void SetTrigger(string name) => Console.WriteLine($"{gameObject.name} {name}");
 }
 
 public static class Random {

@@ -15,5 +15,5 @@ public class iTween {
 		Console.WriteLine($"{target.name} ScaleFrom x {args["x"]} y {args["y"]} time {args["time"]} delay {args["delay"]}");
 	public static void ScaleBy(GameObject target, Hashtable args) =>
 		Console.WriteLine($"{target.name} ScaleBy x {args["x"]} y {args["y"]} time {args["time"]} loopType {args["loopType"]}");
-	public static void Stop(GameObject target) => Console.WriteLine(target.name + " tween stops");
+	public static void Stop(GameObject target) => Console.WriteLine($"{target.name} tween stops");
 }

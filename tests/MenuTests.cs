@@ -16,7 +16,7 @@ public class MenuTests {
 	[InlineData("ShowDayNightmodeselection Daynightmodeselection.Showmodespage", "Setin\n(\\w+ shows\n\\w+ ScaleFrom x 0 y 0 time 0.5 delay 1\n){4}.*stops\nModeselectionpage shows", false)]
 	[InlineData("ShowChallengeselection Modeselectionpage.ShowMenunow", "ScaleBy x 1.3 y 1.3 time 0.3 loopType pingPong.*Setin.*Missionselectionpage shows\nMissionselectionpage Setin\nModeselectionpage Setout.*shows\nMenupage Setin", false)]
 	[InlineData("ShowDayNightmodeselection Daynightmodeselection.Daymodeselected Daynightmodeselection.Onewayclicked:true Daynightmodeselection.Twowayclicked:false Daynightmodeselection.Nightmodeselected",
-		"Nightmode False.*shows\nDaynightmodeselection hides.*stops\nUpgradepage shows\nUpgradepage Setin\nNightmode True, Checkistwoway False.*Setin\nNightmode False, Checkistwoway True.*Nightmode True", true)]
+		"Nightmode False.*Setout.*shows\nDaynightmodeselection hides.*Upgradepage shows\nUpgradepage Setin\nNightmode True, Checkistwoway False.*Setin\nNightmode False, Checkistwoway True.*Nightmode True", true)]
 	public void ClicksShowPagesAndSetFlags(string clicks, string lines, bool fromDayNight) {
 		Nightmode = Checkistwoway = IsFromChallengespage = IsFromDayNightmodepage = Missionmode = IsMultiplayer = true;
 		Assert.Matches("(?s)" + lines, Play(clicks));
